@@ -9,9 +9,9 @@ class AssemblyVersionBeta : Attribute
     /// <summary>
     /// Stores the given integer unchanged; any value, including negative, accepted.
     /// </summary>
-    public AssemblyVersionBeta(int valueTest)
+    public AssemblyVersionBeta(int value)
     {
-        Value = valueTest; 
+        Value = value; 
     }
 
 }

@@ -8,8 +8,8 @@ class AssemblyVersionBeta : Attribute
     /// <summary>
     /// Constructor
     /// </summary>
-    /// <param name="valueTest">The value to save as version</param>
-    public AssemblyVersionBeta(Int32 valueTest) => Value = valueTest;
+    /// <param name="value">The value to save as version</param>
+    public AssemblyVersionBeta(Int32 value) => Value = value;
     /// <summary>
     /// Value to save as version
     /// </summary>
